@@ -1,0 +1,8 @@
+using BELVIDEX.RENVETRO.IDAL;
+
+namespace BELVIDEX.RENVETRO.DAL
+{
+    public class BDRoleDAL : IBDRole
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BELVIDEX.RENVETRO.IDAL
+{
+    public interface IBDDepartment
+    {
+    }
+}
