@@ -11,7 +11,8 @@ namespace Example
             Console.WriteLine(DataAccess.CreateBDMenu());
             Console.WriteLine(DataAccess.CreateTB_CLLTF());
             Console.WriteLine("same instance: " + (DataAccess.CreateBDUser() == DataAccess.CreateBDUser()));
-            Console.WriteLine("missing class: " + (DataAccess.CreateObject("BELVIDEX.RENVETRO.DAL", "BELVIDEX.RENVETRO.DAL.NoSuchDAL") ?? "null"));
+            try { DataAccess.CreateObject("BELVIDEX.RENVETRO.DAL", "BELVIDEX.RENVETRO.DAL.NoSuchDAL"); }
+            catch (TypeLoadException e) { Console.WriteLine("missing class: " + e.Message); }
         }
     }
 }

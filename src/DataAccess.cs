@@ -20,16 +20,15 @@ namespace Best.Framework.DALFactory
             {
                 try
                 {
-                    // Any load or creation failure is swallowed here, so the caller gets null
-                    // instead of an exception. CreateInstance also returns null when the type name
-                    // is not found in the assembly.
-                    objType = Assembly.Load(AssemblyPath).CreateInstance(ClassNamespace); //加载程序集，创建类的一个实例    
+                    // A load or creation failure reaches the caller with its real cause; GetType
+                    // throws TypeLoadException when the class name is not found in the assembly.
+                    objType = System.Activator.CreateInstance(Assembly.Load(AssemblyPath).GetType(ClassNamespace, true)); //加载程序集，创建类的一个实例    
                     // Once cached, every later call for the same class name returns this one
                     // shared instance, so DAL classes must not keep per-request state.
                     DataCache.SetCache(ClassNamespace, objType);// 写入缓存
                 }
                 catch
-                { }
+                { throw; }
             }
             return objType;
         }
@@ -44,8 +43,7 @@ namespace Best.Framework.DALFactory
             // gives "X.DAL.BDPOVERMACHINEDAL"; the assembly's root namespace must match its name.
             string ClassNamespace = AssemblyPath + ".BDPOVERMACHINEDAL";
             object objType = CreateObject(AssemblyPath, ClassNamespace);
-            // A null result from CreateObject casts to null here without error; a loaded type that
-            // does not implement the interface throws InvalidCastException.
+            // A loaded type that does not implement the interface throws InvalidCastException.
             return (IBDPOVERMACHINE)objType;
         }
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Best.Framework.DALFactory;
 using BELVIDEX.RENVETRO.DAL;
 using Xunit;
@@ -41,10 +42,10 @@ namespace Tests
         }
 
         [Fact]
-        public void CreateObjectGivesNullForAMissingClassOrAssembly()
+        public void CreateObjectThrowsTheCauseForAMissingClassOrAssembly()
         {
-            Assert.Null(DataAccess.CreateObject("BELVIDEX.RENVETRO.DAL", "BELVIDEX.RENVETRO.DAL.NoSuchDAL"));
-            Assert.Null(DataAccess.CreateObject("NoSuchAssembly", "NoSuchAssembly.BDUserDAL"));
+            Assert.Throws<TypeLoadException>(() => DataAccess.CreateObject("BELVIDEX.RENVETRO.DAL", "BELVIDEX.RENVETRO.DAL.NoSuchDAL"));
+            Assert.Throws<FileNotFoundException>(() => DataAccess.CreateObject("NoSuchAssembly", "NoSuchAssembly.BDUserDAL"));
         }
     }
 }
