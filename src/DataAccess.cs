@@ -18,17 +18,12 @@ namespace Best.Framework.DALFactory
             object objType = DataCache.GetCache(ClassNamespace);
             if (objType == null)
             {
-                try
-                {
-                    // A load or creation failure reaches the caller with its real cause; GetType
-                    // throws TypeLoadException when the class name is not found in the assembly.
-                    objType = System.Activator.CreateInstance(Assembly.Load(AssemblyPath).GetType(ClassNamespace, true)); //加载程序集，创建类的一个实例    
-                    // Once cached, every later call for the same class name returns this one
-                    // shared instance, so DAL classes must not keep per-request state.
-                    DataCache.SetCache(ClassNamespace, objType);// 写入缓存
-                }
-                catch
-                { throw; }
+                // A load or creation failure reaches the caller with its real cause; GetType
+                // throws TypeLoadException when the class name is not found in the assembly.
+                objType = System.Activator.CreateInstance(Assembly.Load(AssemblyPath).GetType(ClassNamespace, true)); //加载程序集，创建类的一个实例    
+                // Once cached, every later call for the same class name returns this one
+                // shared instance, so DAL classes must not keep per-request state.
+                DataCache.SetCache(ClassNamespace, objType);// 写入缓存
             }
             return objType;
         }
